@@ -362,6 +362,9 @@ namespace SolroNor
 			// aapt resource value: 0x7f040001
 			public const int TabWartungstipps = 2130968577;
 
+			// aapt resource value: 0x7f040026
+			public const int WartungstippsUrl = 2130968614;
+
 			// aapt resource value: 0x7f04001d
 			public const int eMailBetreff = 2130968605;
 

@@ -21,6 +21,25 @@ namespace SolroNor
 				var newsItems = JsonSerializer.Deserialize<List<WartungstippsNewsItem>> (webClient.DownloadString (GetString (Resource.String.WartungstippsUrl)));
 				FindViewById<ListView> (Resource.Id.listViewNews).Adapter = new WartungstippsListAdapter (this, newsItems);
 			}
+
+			//Einsatzbereiche mit Namen und Bild für den ServicePlus-Spinner
+			var einsatzbereiche = new List<ServicePlusItem> {
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichBodenbearbeitung, Resource.Drawable.ServicePlusEinsatzbereichBodenbearbeitung),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichDuengung, Resource.Drawable.ServicePlusEinsatzbereichDuengung),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichGetreide, Resource.Drawable.ServicePlusEinsatzbereichGetreide),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichGruenland, Resource.Drawable.ServicePlusEinsatzbereichGruenland),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichKartoffeln, Resource.Drawable.ServicePlusEinsatzbereichKartoffeln),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichMais, Resource.Drawable.ServicePlusEinsatzbereichMais),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichSaat, Resource.Drawable.ServicePlusEinsatzbereichSaat),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichStall, Resource.Drawable.ServicePlusEinsatzbereichStall),
+				Einsatzbereich (Resource.String.ServicePlusEinsatzbereichZuckerrueben, Resource.Drawable.ServicePlusEinsatzbereichZuckerrueben),
+			};
+			FindViewById<Spinner> (Resource.Id.spinnerEinsatzbereich).Adapter = new ServicePlusEinsatzbereichAdapter (this, einsatzbereiche);
+		}
+
+		ServicePlusItem Einsatzbereich (int name, int bild)
+		{
+			return new ServicePlusItem { name = GetString (name), imageResourceId = bild };
 		}
 	}
 }

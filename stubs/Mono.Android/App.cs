@@ -72,6 +72,7 @@ namespace Android.Content.Res
 	public class Resources
 	{
 		readonly Type r;
+		XElement strings;
 
 		internal Resources (Assembly app)
 		{
@@ -95,7 +96,7 @@ namespace Android.Content.Res
 		internal string GetString (int resid)
 		{
 			var name = GetResourceEntryName (resid);
-			var eintrag = XElement.Load (Datei ("values", "Strings.xml")).Elements ("string").FirstOrDefault (e => (string) e.Attribute ("name") == name);
+			var eintrag = (strings ??= XElement.Load (Datei ("values", "Strings.xml"))).Elements ("string").FirstOrDefault (e => (string) e.Attribute ("name") == name);
 			return eintrag?.Value ?? throw new KeyNotFoundException ("@string/" + name);
 		}
 

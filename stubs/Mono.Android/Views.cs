@@ -1,5 +1,5 @@
 // Stand-in für Mono.Android (Xamarin): Views und LayoutInflater. Inflate baut die
-// Views, die Resources/<layout>.axml deklariert, mit den Ids aus Resource.Id.
+// Views, die Resources/layout/<name>.axml deklariert, mit den Ids aus Resource.Id.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Text.Json;
@@ -11,15 +12,19 @@ namespace SolroNor
 	[Activity (Label = "RENNEDOR-Tipps", MainLauncher = true)]
 	public class MainActivity : Activity
 	{
-		protected override void OnCreate (Bundle bundle)
+		protected override async void OnCreate (Bundle bundle)
 		{
 			base.OnCreate (bundle);
 			SetContentView (Resource.Layout.Main);
 
-			//Wartungstipps-News vom Server laden und in der Liste zeigen
-			using (var webClient = new WebClient ()) {
-				var newsItems = JsonSerializer.Deserialize<List<WartungstippsNewsItem>> (webClient.DownloadString (GetString (Resource.String.WartungstippsUrl)));
-				FindViewById<ListView> (Resource.Id.listViewNews).Adapter = new WartungstippsListAdapter (this, newsItems);
+			//Wartungstipps-News vom Server laden, ohne den UI-Thread zu blockieren, und in der Liste zeigen;
+			//ohne Verbindung oder bei fehlerhaften Daten bleibt die Liste leer
+			try {
+				using (var webClient = new WebClient ()) {
+					var newsItems = JsonSerializer.Deserialize<List<WartungstippsNewsItem>> (await webClient.DownloadStringTaskAsync (GetString (Resource.String.WartungstippsUrl)));
+					FindViewById<ListView> (Resource.Id.listViewNews).Adapter = new WartungstippsListAdapter (this, newsItems);
+				}
+			} catch (Exception e) when (e is WebException || e is JsonException) {
 			}
 
 			//Einsatzbereiche mit Namen und Bild für den ServicePlus-Spinner

@@ -20,7 +20,7 @@ static void Ausgeben (View view, int tiefe)
 			: bild.ImageBitmap != null ? bild.ImageBitmap.Width + "x" + bild.ImageBitmap.Height : "keins");
 	Console.WriteLine (zeile);
 	if (view is AdapterView liste)
-		for (int i = 0; i < liste.Adapter.Count; i++)
+		for (int i = 0; i < (liste.Adapter?.Count ?? 0); i++)
 			Ausgeben (liste.Adapter.GetView (i, null, liste), tiefe + 1);
 	else if (view is ViewGroup gruppe)
 		for (int i = 0; i < gruppe.ChildCount; i++)

@@ -2,10 +2,12 @@
 // nur was die App und der Launcher aufrufen. Die Ressourcen liest es wie ein Gerät
 // aus der Resource-Klasse der App und den Dateien unter Resources/ in der Ausgabe.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Content.Res;
@@ -41,13 +43,44 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// Was Androids Laufzeit tut: die Activity mit MainLauncher = true erzeugen, OnCreate ausführen und ihren Inhalt zurückgeben
+		/// Was Androids Laufzeit tut: die Activity mit MainLauncher = true erzeugen, OnCreate auf diesem Thread als UI-Thread ausführen,
+		/// bis es samt seinen await-Fortsetzungen fertig ist, und ihren Inhalt zurückgeben
 		/// </summary>
 		public static View Starten (Assembly app)
 		{
 			var activity = (Activity) Activator.CreateInstance (app.GetTypes ().Single (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true));
-			activity.OnCreate (null);
+			var vorher = SynchronizationContext.Current;
+			var uiThread = new SyncContext ();
+			SynchronizationContext.SetSynchronizationContext (uiThread);
+			try {
+				activity.OnCreate (null);
+				uiThread.Ausfuehren ();
+			} finally {
+				SynchronizationContext.SetSynchronizationContext (vorher);
+			}
 			return activity.inhalt;
+		}
+	}
+
+	/// <summary>
+	/// Warteschlange des UI-Threads: führt Fortsetzungen nach await auf ihm aus, solange eine async-void-Methode läuft
+	/// </summary>
+	class SyncContext : SynchronizationContext
+	{
+		readonly BlockingCollection<(SendOrPostCallback, object)> schlange = new BlockingCollection<(SendOrPostCallback, object)> ();
+		int laufend;
+
+		public override void Post (SendOrPostCallback d, object state) => schlange.Add ((d, state));
+		public override void OperationStarted () => laufend++;
+		public override void OperationCompleted () => laufend--;
+
+		internal void Ausfuehren ()
+		{
+			// auch nach dem Ende noch Eingereihtes ausführen, etwa das erneute Werfen einer Ausnahme aus async void
+			while (laufend > 0 || schlange.Count > 0) {
+				var (d, state) = schlange.Take ();
+				d (state);
+			}
 		}
 	}
 }

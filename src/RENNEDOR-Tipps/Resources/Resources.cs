@@ -89,7 +89,6 @@ namespace SolroNor.Resources
 			{
 				view = context.LayoutInflater.Inflate (Resource.Layout.NewsItemTop, null);
 				view.FindViewById<TextView> (Resource.Id.NewsItemTopHeadline).Text = newsItems [position].Headline;
-				var headline = newsItems [position].Headline;
 				view.FindViewById<TextView> (Resource.Id.NewsItemTopMessage).Text = newsItems [position].Message;
 
 				var img = view.FindViewById<Android.Widget.ImageView> (Resource.Id.NewsItemTopImage);

@@ -71,8 +71,14 @@ namespace Android.App
 		int laufend;
 
 		public override void Post (SendOrPostCallback d, object state) => schlange.Add ((d, state));
-		public override void OperationStarted () => laufend++;
-		public override void OperationCompleted () => laufend--;
+		public override void OperationStarted () => Interlocked.Increment (ref laufend);
+
+		// WebClient meldet sein Ende von einem anderen Thread, nach seinem Post: den UI-Thread wecken, damit er neu prüft
+		public override void OperationCompleted ()
+		{
+			Interlocked.Decrement (ref laufend);
+			Post (_ => { }, null);
+		}
 
 		internal void Ausfuehren ()
 		{
